@@ -1,0 +1,8 @@
+namespace SquarePageCaller.Model
+{
+    public enum DBType
+    {
+        LauncherSetting_Data,
+        ID
+    }
+}
