@@ -1,0 +1,74 @@
+using SquarePageCaller.Pages;
+using Sunny.UI;
+using Xunit;
+
+namespace SquarePageCaller.Tests
+{
+    public class RecordTests
+    {
+        /// <summary>A new start of the main window, with no port.</summary>
+        public static FormMain StartMain()
+        {
+            Ui.NoPort(new FormLogin());
+            var main = new FormMain();
+            main.Show();
+            return main;
+        }
+
+        [Fact]
+        public void SettingsClosedWithReturnAreThereAgainAndSwitchGroupCall()
+        {
+            Ui.Run(() =>
+            {
+                StartMain();
+                var setting = new FormSetting();
+                Ui.Get<UITextBox>(setting, "UITB_AlertTime").Text = "25";
+                Ui.Get<UITextBox>(setting, "UITB_LauncherID").Text = "3";
+                Ui.Get<UIComboBox>(setting, "UICB_TimingMode").SelectedIndex = 2;
+                Ui.Get<UIComboBox>(setting, "UICB_GroupCall").SelectedIndex = 1;
+                Ui.Click(setting, "UIB_Return_Click");
+                Assert.True(Ui.Get<UISymbolButton>(PageCount.GetObj(), "UISB_CancelGroupCall").Enabled);
+
+                StartMain();
+                var again = new FormSetting();
+                Assert.Equal("25", Ui.Get<UITextBox>(again, "UITB_AlertTime").Text);
+                Assert.Equal("3", Ui.Get<UITextBox>(again, "UITB_LauncherID").Text);
+                Assert.Equal(2, Ui.Get<UIComboBox>(again, "UICB_TimingMode").SelectedIndex);
+                Ui.Get<UIComboBox>(again, "UICB_GroupCall").SelectedIndex = 0;
+                Ui.Get<UITextBox>(again, "UITB_LauncherID").Text = "1";
+                Ui.Click(again, "UIB_Return_Click");
+                Assert.False(Ui.Get<UISymbolButton>(PageCount.GetObj(), "UISB_GroupCall").Enabled);
+            });
+        }
+
+        [Fact]
+        public void ANumberBoxLeftEmptyTakesItsMinimumOnReturn()
+        {
+            Ui.Run(() =>
+            {
+                StartMain();
+                var setting = new FormSetting();
+                setting.Show();
+                var step = Ui.Get<UITextBox>(setting, "UITB_Step");
+                step.Focus();
+                step.Text = "";
+                Ui.Get<UIButton>(setting, "UIB_Return").Focus();
+                Ui.Click(setting, "UIB_Return_Click");
+                Assert.Equal(1, FormSetting.BasicSetting.Step);
+            });
+        }
+
+        [Fact]
+        public void TheAppliedLauncherIdShowsAgainAtTheNextStart()
+        {
+            Ui.Run(() =>
+            {
+                StartMain();
+                Ui.Get<UITextBox>(PageCount.GetObj(), "UITB_ID").Text = "42";
+                Ui.Click(PageCount.GetObj(), "UISB_Apply_Click");
+                StartMain();
+                Assert.Equal("42", Ui.Get<UITextBox>(PageCount.GetObj(), "UITB_ID").Text);
+            });
+        }
+    }
+}
