@@ -73,19 +73,6 @@ namespace Sunny.UI
     public class UIContextMenuStrip : ContextMenuStrip
     {
         public Rectangle ZoomScaleRect { get; set; }
-
-        protected override void OnHandleCreated(System.EventArgs e)
-        {
-            try
-            {
-                base.OnHandleCreated(e);
-            }
-            catch (System.ObjectDisposedException)
-            {
-                // Mono's menus take the running dialog as their owner; the program builds its main window's menu
-                // after it has disposed the login dialog whose loop is still running.
-            }
-        }
     }
 
     public class UIComboBox : ComboBox

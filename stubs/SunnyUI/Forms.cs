@@ -106,6 +106,40 @@ namespace Sunny.UI
             base.OnLoad(e);
         }
 
+        private bool disposeOnClose;
+
+        /// <summary>
+        /// A dialog disposed by its own handler is closed first and disposed once its loop has ended: Mono posts a quit
+        /// when a running dialog's window is destroyed, and a dialog opened next would take it and close at once.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && !disposeOnClose)
+            {
+                disposeOnClose = true;
+                DialogResult = DialogResult.Cancel;
+                Hide();
+                return;
+            }
+            base.Dispose(disposing);
+        }
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            base.OnHandleDestroyed(e);
+            if (disposeOnClose)
+            {
+                disposeOnClose = false;
+                EventHandler idle = null;
+                idle = (sender, args) =>
+                {
+                    Application.Idle -= idle;
+                    Dispose();
+                };
+                Application.Idle += idle;
+            }
+        }
+
         public void ShowSuccessTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, Color.FromArgb(110, 190, 40));
 
         public void ShowErrorTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, Color.FromArgb(230, 80, 80));

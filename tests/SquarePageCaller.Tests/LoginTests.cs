@@ -79,5 +79,33 @@ namespace SquarePageCaller.Tests
                 Assert.False(login.Visible);
             });
         }
+
+        [Fact]
+        public void ModifyWithTheSuperPasswordSetsANewOne()
+        {
+            Ui.Run(() =>
+            {
+                Ui.SetPassword(EncryptMethods.Encrypt("1234"));
+                var login = new FormLogin();
+                Ui.NoPort(login);
+                login.Show();
+                Ui.WhenShown<InputPassword>(input =>
+                {
+                    Ui.Get<UITextBox>(input, "UITB_Password").Text = "2580";
+                    Ui.Click(input, "UIB_Modify_Click");
+                });
+                Ui.WhenShown<Register>(register =>
+                {
+                    Ui.Get<UITextBox>(register, "UITB_Password").Text = "5678";
+                    Ui.Get<UITextBox>(register, "UITB_Confirm").Text = "5678";
+                    Ui.Click(register, "UIB_OK_Click");
+                });
+                Ui.Click(login, "UIB_Connect_Click");
+
+                Assert.True(FormMain.GetObj().Visible);
+                Assert.False(login.Visible);
+                Assert.Equal("5678", EncryptMethods.Dncrypt((string)Properties.Settings.Default["登录密码"]));
+            });
+        }
     }
 }

@@ -53,7 +53,7 @@ namespace SquarePageCaller.Tests
                 if (form == null) return;
                 timer.Dispose();
                 try { act(form); }
-                catch (Exception ex) { System.Console.WriteLine("DBGX " + ex); dialogFailure = ex; form.Dispose(); }
+                catch (Exception ex) { dialogFailure = ex; form.Dispose(); }
             };
             timer.Start();
         }
