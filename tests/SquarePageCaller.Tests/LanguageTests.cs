@@ -38,9 +38,7 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
-                Ui.NoPort(new FormLogin());
-                var main = new FormMain();
-                main.Show();
+                var main = Ui.StartMain();
                 Ui.Get<ToolStripMenuItem>(main, "TSMI_zh_ch").PerformClick();
                 Assert.Equal(Text("zh-CN", "Button_Call"), Ui.Get<UISymbolButton>(PageCount.GetObj(), "UISB_Call").Text);
                 Assert.Equal(Text("zh-CN", "GB_Bracelet"), Ui.Get<GroupBox>(PageCount.GetObj(), "GB_Bracelet").Text);

@@ -14,10 +14,7 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
-                Ui.SetPassword("");
-                var login = new FormLogin();
-                Ui.NoPort(login);
-                login.Show();
+                var login = Ui.StartLogin("");
                 Ui.WhenShown<Register>(register =>
                 {
                     Ui.Get<UITextBox>(register, "UITB_Password").Text = "1234";
@@ -58,10 +55,7 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
-                Ui.SetPassword(EncryptMethods.Encrypt("1234"));
-                var login = new FormLogin();
-                Ui.NoPort(login);
-                login.Show();
+                var login = Ui.StartLogin(EncryptMethods.Encrypt("1234"));
                 Ui.WhenShown<InputPassword>(input =>
                 {
                     var box = Ui.Get<UITextBox>(input, "UITB_Password");
@@ -85,10 +79,7 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
-                Ui.SetPassword(EncryptMethods.Encrypt("1234"));
-                var login = new FormLogin();
-                Ui.NoPort(login);
-                login.Show();
+                var login = Ui.StartLogin(EncryptMethods.Encrypt("1234"));
                 Ui.WhenShown<InputPassword>(input =>
                 {
                     Ui.Get<UITextBox>(input, "UITB_Password").Text = "2580";

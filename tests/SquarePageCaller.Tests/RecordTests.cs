@@ -6,21 +6,12 @@ namespace SquarePageCaller.Tests
 {
     public class RecordTests
     {
-        /// <summary>A new start of the main window, with no port.</summary>
-        public static FormMain StartMain()
-        {
-            Ui.NoPort(new FormLogin());
-            var main = new FormMain();
-            main.Show();
-            return main;
-        }
-
         [Fact]
         public void SettingsClosedWithReturnAreThereAgainAndSwitchGroupCall()
         {
             Ui.Run(() =>
             {
-                StartMain();
+                Ui.StartMain();
                 var setting = new FormSetting();
                 Ui.Get<UITextBox>(setting, "UITB_AlertTime").Text = "25";
                 Ui.Get<UITextBox>(setting, "UITB_LauncherID").Text = "3";
@@ -29,7 +20,7 @@ namespace SquarePageCaller.Tests
                 Ui.Click(setting, "UIB_Return_Click");
                 Assert.True(Ui.Get<UISymbolButton>(PageCount.GetObj(), "UISB_CancelGroupCall").Enabled);
 
-                StartMain();
+                Ui.StartMain();
                 var again = new FormSetting();
                 Assert.Equal("25", Ui.Get<UITextBox>(again, "UITB_AlertTime").Text);
                 Assert.Equal("3", Ui.Get<UITextBox>(again, "UITB_LauncherID").Text);
@@ -46,7 +37,7 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
-                StartMain();
+                Ui.StartMain();
                 var setting = new FormSetting();
                 setting.Show();
                 var step = Ui.Get<UITextBox>(setting, "UITB_Step");
@@ -63,10 +54,10 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
-                StartMain();
+                Ui.StartMain();
                 Ui.Get<UITextBox>(PageCount.GetObj(), "UITB_ID").Text = "42";
                 Ui.Click(PageCount.GetObj(), "UISB_Apply_Click");
-                StartMain();
+                Ui.StartMain();
                 Assert.Equal("42", Ui.Get<UITextBox>(PageCount.GetObj(), "UITB_ID").Text);
             });
         }

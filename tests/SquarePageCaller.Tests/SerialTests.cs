@@ -74,7 +74,7 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
-                RecordTests.StartMain();
+                Ui.StartMain();
                 Ui.Click(PageCount.GetObj(), "UISB_Call_Click");
                 Assert.True(Ui.Shows(LanModel.MessageBox_Sentence3));
                 Ui.Pump(1500);

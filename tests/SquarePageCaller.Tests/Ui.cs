@@ -76,12 +76,26 @@ namespace SquarePageCaller.Tests
         /// <summary>True where a tip or dialog with this text is open.</summary>
         public static bool Shows(string text) => Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.Text == text);
 
-        public static void SetPassword(string encrypted)
+        /// <summary>A new start of the login window, with no port, where this (encrypted) password is stored.</summary>
+        public static FormLogin StartLogin(string encrypted)
         {
             // Mono saves a setting that was never read as empty: read them first, as FormLogin does.
             Assert.NotNull(Properties.Settings.Default["Lang"]);
             Properties.Settings.Default["登录密码"] = encrypted;
             Properties.Settings.Default.Save();
+            var login = new FormLogin();
+            NoPort(login);
+            login.Show();
+            return login;
+        }
+
+        /// <summary>A new start of the main window, with no port.</summary>
+        public static FormMain StartMain()
+        {
+            NoPort(new FormLogin());
+            var main = new FormMain();
+            main.Show();
+            return main;
         }
     }
 }
