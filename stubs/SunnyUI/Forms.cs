@@ -11,6 +11,8 @@ namespace Sunny.UI
     /// <summary>The tips and dialogs that UIForm and UIPage show.</summary>
     internal static class UIMessage
     {
+        public static readonly Color Success = Color.FromArgb(110, 190, 40), Error = Color.FromArgb(230, 80, 80);
+
         public static void ShowTip(Control owner, string text, int delay, Color color)
         {
             var tip = new Form
@@ -140,9 +142,9 @@ namespace Sunny.UI
             }
         }
 
-        public void ShowSuccessTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, Color.FromArgb(110, 190, 40));
+        public void ShowSuccessTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, UIMessage.Success);
 
-        public void ShowErrorTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, Color.FromArgb(230, 80, 80));
+        public void ShowErrorTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, UIMessage.Error);
 
         public bool ShowAskDialog(string text, bool showMask = false) => UIMessage.ShowDialog(this, text, true);
 
@@ -158,9 +160,9 @@ namespace Sunny.UI
 
         internal void OnInitialize() => Initialize?.Invoke(this, EventArgs.Empty);
 
-        public void ShowSuccessTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, Color.FromArgb(110, 190, 40));
+        public void ShowSuccessTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, UIMessage.Success);
 
-        public void ShowErrorTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, Color.FromArgb(230, 80, 80));
+        public void ShowErrorTip(string text, int delay = 1000, bool floating = true) => UIMessage.ShowTip(this, text, delay, UIMessage.Error);
 
         public bool ShowAskDialog(string text, bool showMask = false) => UIMessage.ShowDialog(this, text, true);
     }

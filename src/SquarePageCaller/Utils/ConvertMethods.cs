@@ -36,7 +36,7 @@ namespace SquarePageCaller.Utils
         /// </summary>
         public static string StrToHEX(string number)
         {
-            return Convert.ToInt32(number).ToString("X2");
+            return R(number, 2);
         }
     }
 }
