@@ -183,7 +183,7 @@ namespace SquarePageCaller
         {
             try
             {
-                superpassword = "2580";
+                superpassword = (string)Properties.Settings.Default["超级密码"];
                 password = EncryptMethods.Dncrypt(
                     (string)Properties.Settings.Default["登录密码"]);
                 if (password != "")

@@ -79,10 +79,15 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
+                Properties.Settings.Default["超级密码"] = "8642";
                 var login = Ui.StartLogin(EncryptMethods.Encrypt("1234"));
                 Ui.WhenShown<InputPassword>(input =>
                 {
-                    Ui.Get<UITextBox>(input, "UITB_Password").Text = "2580";
+                    var box = Ui.Get<UITextBox>(input, "UITB_Password");
+                    box.Text = "2580";
+                    Ui.Click(input, "UIB_Modify_Click");
+                    Assert.True(Ui.Shows(LanModel.FormPassword_Wrong));
+                    box.Text = "8642";
                     Ui.Click(input, "UIB_Modify_Click");
                 });
                 Ui.WhenShown<Register>(register =>

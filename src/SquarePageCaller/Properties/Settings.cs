@@ -24,5 +24,14 @@ namespace SquarePageCaller.Properties
             get { return (string)this["登录密码"]; }
             set { this["登录密码"] = value; }
         }
+
+        /// <summary>
+        /// 超级密码，每台安装在 SquarePageCaller.exe.config 中设置
+        /// </summary>
+        [ApplicationScopedSetting]
+        public string 超级密码
+        {
+            get { return (string)this["超级密码"]; }
+        }
     }
 }
