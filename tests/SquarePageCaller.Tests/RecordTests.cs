@@ -44,8 +44,10 @@ namespace SquarePageCaller.Tests
                 step.Focus();
                 step.Text = "";
                 Ui.Get<UIButton>(setting, "UIB_Return").Focus();
+                Ui.Get<UITextBox>(setting, "UITB_AlertTime").Text = "";
                 Ui.Click(setting, "UIB_Return_Click");
                 Assert.Equal(1, FormSetting.BasicSetting.Step);
+                Assert.Equal(0, FormSetting.BasicSetting.AlertTime);
             });
         }
 

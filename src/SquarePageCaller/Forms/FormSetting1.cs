@@ -28,9 +28,9 @@ namespace SquarePageCaller
             SetControls();
         }
 
-        private void UIB_Return_Click(object sender, EventArgs e)
+        private async void UIB_Return_Click(object sender, EventArgs e)
         {
-            SaveConfig();
+            await SaveConfig();
             Close();
         }
 
@@ -52,11 +52,11 @@ namespace SquarePageCaller
                 TimingVibration = UICB_TimingVibration.SelectedIndex,
                 LauncherID = UITB_LauncherID.Text,
                 LauncherPassword = UITB_LauncherPassword.Text,
-                AlertTime = Convert.ToInt32(UITB_AlertTime.Text),
-                OutCountdown = Convert.ToInt32(UITB_OutCountdown.Text),
-                ServiceCountdown = Convert.ToInt32(UITB_ServiceCountdown.Text),
-                TimingTime = Convert.ToInt32(UITB_TimingTime.Text),
-                Step = Convert.ToInt32(UITB_Step.Text),
+                AlertTime = UITB_AlertTime.IntValue,
+                OutCountdown = UITB_OutCountdown.IntValue,
+                ServiceCountdown = UITB_ServiceCountdown.IntValue,
+                TimingTime = UITB_TimingTime.IntValue,
+                Step = UITB_Step.IntValue,
                 TimingMode = Convert.ToInt32(UICB_TimingMode.SelectedIndex),
             };
             BasicSetting = set;
@@ -193,7 +193,7 @@ namespace SquarePageCaller
         /// <summary>
         /// 将静态变量中的数据保存到数据库
         /// </summary>
-        public async static void WriteConfig()
+        public async static Task WriteConfig()
         {
             await BerkeleyDatebase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.LauncherSetting_Data, Content = JsonConvert.SerializeObject(BasicSetting) });
         }
@@ -201,17 +201,17 @@ namespace SquarePageCaller
         /// <summary>
         /// 保存配置
         /// </summary>
-        private async void SaveConfig()
+        private async Task SaveConfig()
         {
             BasicSetting = GetControls();
-            WriteConfig();
+            await WriteConfig();
             await ReadConfigAsync();
         }
 
         /// <summary>
         /// 保存并应用
         /// </summary>
-        private void UIB_Apply_Click(object sender, EventArgs e)
+        private async void UIB_Apply_Click(object sender, EventArgs e)
         {
             if (FormMain.bConnect == false)
             {
@@ -220,7 +220,7 @@ namespace SquarePageCaller
             }
             if (ShowAskDialog(LanModel.MessageBox_Sentence16))
             {
-                SaveConfig();
+                await SaveConfig();
                 FormMain.GetObj().InitConfigs();
             }
         }
