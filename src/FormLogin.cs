@@ -184,7 +184,7 @@ namespace SquarePageCaller
             try
             {
                 superpassword = (string)Properties.Settings.Default["超级密码"];
-                password = EncryptMethods.Dncrypt(
+                password = EncryptMethods.Decrypt(
                     (string)Properties.Settings.Default["登录密码"]);
                 if (password != "")
                 {

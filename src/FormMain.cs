@@ -30,7 +30,7 @@ namespace SquarePageCaller
         public bool IsConnect { get; set; } = false;
         public FormMain()
         {
-            BerkeleyDatebase.InitBerkeleyDB();
+            BerkeleyDatabase.InitBerkeleyDB();
             InitializeComponent();
             FormMainAPP = this;
             this.InitForm();
@@ -183,15 +183,15 @@ namespace SquarePageCaller
             {
                 if (FormMain.bConnect)
                 {
-                    string tmpStr = "14" + ConvertMethods.R(FormSetting.BasicSetting.AlertTime.ToString(), 2) +
-                        ConvertMethods.R(FormSetting.BasicSetting.LauncherID.ToString(), 4) + ConvertMethods.R(FormSetting.BasicSetting.Step.ToString(), 4) +
+                    string headPart = "14" + ConvertMethods.ToHex(FormSetting.BasicSetting.AlertTime.ToString(), 2) +
+                        ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID.ToString(), 4) + ConvertMethods.ToHex(FormSetting.BasicSetting.Step.ToString(), 4) +
                         ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.Light, 1) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.Beep, 1) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.Vibration, 1) +
-                        ConvertMethods.R(FormSetting.BasicSetting.OutCountdown.ToString(), 2) + ConvertMethods.R(FormSetting.BasicSetting.ServiceCountdown.ToString(), 2) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.GroupCall, 1) +
-                        ConvertMethods.R(FormSetting.BasicSetting.LauncherPassword.ToString(), 4) +
-                        ConvertMethods.R(FormSetting.BasicSetting.TimingTime.ToString(), 2) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.TimingMode, 2) +
+                        ConvertMethods.ToHex(FormSetting.BasicSetting.OutCountdown.ToString(), 2) + ConvertMethods.ToHex(FormSetting.BasicSetting.ServiceCountdown.ToString(), 2) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.GroupCall, 1) +
+                        ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherPassword.ToString(), 4) +
+                        ConvertMethods.ToHex(FormSetting.BasicSetting.TimingTime.ToString(), 2) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.TimingMode, 2) +
                         ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.TimingLight, 1) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.TimingBeep, 1) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.TimingVibration, 1) +
                         ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.LauncherBeep, 1) + ConvertMethods.ConsoleSettingHex(FormSetting.BasicSetting.LauncherVibration, 1);
-                    if (serial.DataSend("FE9A" + tmpStr.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(tmpStr.ToUpper())) + "69"))
+                    if (serial.DataSend("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69"))
                     {
                         if (bShowMessage)
                             this.ShowSuccessTip(LanModel.MessageBox_Sentence11, 1000, false);
@@ -288,23 +288,23 @@ namespace SquarePageCaller
             serialRecTimeout++;
             if (IsConnect == true)
             {
-                num = 0;
+                offlineSeconds = 0;
             }
             else
             {
-                num++;
+                offlineSeconds++;
             }
             IsConnect = false;
-            CheckConnect(num);
+            CheckConnect(offlineSeconds);
         }
 
-        int num = 0;
-        private void CheckConnect(int num)
+        int offlineSeconds = 0;
+        private void CheckConnect(int offlineSeconds)
         {
-            if (num >= 5)
+            if (offlineSeconds >= 5)
             {
                 this.Offline();
-                SystemLog.Info($"连接断开{num}秒");
+                SystemLog.Info($"连接断开{offlineSeconds}秒");
             }
             else
             {

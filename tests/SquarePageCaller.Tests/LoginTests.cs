@@ -28,7 +28,7 @@ namespace SquarePageCaller.Tests
 
                 Assert.True(FormMain.GetObj().Visible);
                 Assert.False(login.Visible);
-                Assert.Equal("1234", EncryptMethods.Dncrypt((string)Properties.Settings.Default["登录密码"]));
+                Assert.Equal("1234", EncryptMethods.Decrypt((string)Properties.Settings.Default["登录密码"]));
 
                 Ui.WhenShown<FormSetting>(setting =>
                 {
@@ -100,7 +100,7 @@ namespace SquarePageCaller.Tests
 
                 Assert.True(FormMain.GetObj().Visible);
                 Assert.False(login.Visible);
-                Assert.Equal("5678", EncryptMethods.Dncrypt((string)Properties.Settings.Default["登录密码"]));
+                Assert.Equal("5678", EncryptMethods.Decrypt((string)Properties.Settings.Default["登录密码"]));
             });
         }
     }

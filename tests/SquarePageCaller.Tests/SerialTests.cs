@@ -31,8 +31,8 @@ namespace SquarePageCaller.Tests
 
         static FormMain StartMainOnPort()
         {
-            BerkeleyDatebase.InitBerkeleyDB();
-            BerkeleyDatebase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.LauncherSetting_Data, Content = JsonConvert.SerializeObject(new SettingModel()) });
+            BerkeleyDatabase.InitBerkeleyDB();
+            BerkeleyDatabase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.LauncherSetting_Data, Content = JsonConvert.SerializeObject(new SettingModel()) });
             var login = new FormLogin();
             login.CurrentPort = Port;
             Assert.Equal(Port, login.CurrentPort);
@@ -106,8 +106,8 @@ namespace SquarePageCaller.Tests
         [Fact]
         public void HexFieldsAndChecksumFollowTheFrameRules()
         {
-            Assert.Equal("0001", ConvertMethods.R("1", 4));
-            Assert.Equal("3FFF", ConvertMethods.R("16383", 4));
+            Assert.Equal("0001", ConvertMethods.ToHex("1", 4));
+            Assert.Equal("3FFF", ConvertMethods.ToHex("16383", 4));
             Assert.Equal("0A", ConvertMethods.ConsoleSettingHex(10, 1));
             Assert.Equal("02", ConvertMethods.ConsoleSettingHex(2, 2));
             Assert.Equal("8D", ConvertMethods.StrToHEX(ConvertMethods.CheckDigit("050001000780")));

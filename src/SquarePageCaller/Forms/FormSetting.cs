@@ -176,7 +176,7 @@ namespace SquarePageCaller
         /// </summary>
         public async static Task<bool> ReadConfigAsync()
         {
-            BasicSetting = await BerkeleyDatebase.GetLauncherSettingInfor();
+            BasicSetting = await BerkeleyDatabase.GetLauncherSettingInfor();
 
             if (BasicSetting.GroupCall == 0)
             {
@@ -195,7 +195,7 @@ namespace SquarePageCaller
         /// </summary>
         public async static Task WriteConfig()
         {
-            await BerkeleyDatebase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.LauncherSetting_Data, Content = JsonConvert.SerializeObject(BasicSetting) });
+            await BerkeleyDatabase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.LauncherSetting_Data, Content = JsonConvert.SerializeObject(BasicSetting) });
         }
 
         /// <summary>

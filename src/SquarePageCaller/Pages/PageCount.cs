@@ -89,7 +89,7 @@ namespace SquarePageCaller.Pages
 
         private async void PageCount_Initialize(object sender, EventArgs e)
         {
-            var result = await BerkeleyDatebase.ReadOneFromBerkeleyDB(new BerkeleyModel { DbType = DBType.ID });
+            var result = await BerkeleyDatabase.ReadOneFromBerkeleyDB(new BerkeleyModel { DbType = DBType.ID });
             if (result != "")
             {
                 UITB_ID.Text = result;
@@ -116,7 +116,7 @@ namespace SquarePageCaller.Pages
 
             if (int.TryParse(UITB_PagerID.Text, out int number))
             {
-                var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.R(number.ToString(), 4) + "80";
+                var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.ToHex(number.ToString(), 4) + "80";
                 if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                 {
                     base.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
@@ -135,7 +135,7 @@ namespace SquarePageCaller.Pages
                 return;
             }
 
-            var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + "3FFF10";
+            var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + "3FFF10";
             if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                 this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
             else
@@ -151,7 +151,7 @@ namespace SquarePageCaller.Pages
                 return;
             }
 
-            var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + "3FFF40";
+            var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + "3FFF40";
             if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                 this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
             else
@@ -170,7 +170,7 @@ namespace SquarePageCaller.Pages
 
             if (int.TryParse(UITB_StartID.Text, out int number))
             {
-                var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.R(number.ToString(), 4) + "08";
+                var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.ToHex(number.ToString(), 4) + "08";
                 if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                     this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
                 else
@@ -183,7 +183,7 @@ namespace SquarePageCaller.Pages
         {
             if(FormMain.bConnect)
             {
-                var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + "000060";
+                var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + "000060";
                 if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                     this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
                 else
@@ -200,7 +200,7 @@ namespace SquarePageCaller.Pages
             {
                 if (FormMain.bConnect)
                 {
-                    var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + "0000F0";
+                    var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + "0000F0";
                     if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                         this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
                     else
@@ -222,7 +222,7 @@ namespace SquarePageCaller.Pages
 
             if (int.TryParse(UITB_BraceletID.Text, out int number))
             {
-                var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.R(number.ToString(), 4) + "01";
+                var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.ToHex(number.ToString(), 4) + "01";
                 if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                     this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
                 else
@@ -241,7 +241,7 @@ namespace SquarePageCaller.Pages
 
             if (int.TryParse(UITB_BraceletID.Text, out int number))
             {
-                var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.R(number.ToString(), 4) + "02";
+                var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.ToHex(number.ToString(), 4) + "02";
                 if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                     this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
                 else
@@ -264,7 +264,7 @@ namespace SquarePageCaller.Pages
             }
         }
 
-        public async Task<bool> ReciverResponse(bool status)
+        public async Task<bool> ReceiverResponse(bool status)
         {
             return status;
         }
@@ -278,14 +278,14 @@ namespace SquarePageCaller.Pages
             }
             else if (int.TryParse(UITB_ID.Text, out int number))
             {
-                var headPart = "05" + ConvertMethods.R(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.R(number.ToString(), 4) + "0A";
+                var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.ToHex(number.ToString(), 4) + "0A";
                 if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
                     this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
                 else
                     this.ShowErrorTip(LanModel.MessageBox_Sentence14, 1000, false);
             }
 
-            await BerkeleyDatebase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.ID, Content = UITB_ID.Text });
+            await BerkeleyDatabase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.ID, Content = UITB_ID.Text });
         }
 
         #endregion

@@ -8,7 +8,7 @@ namespace SquarePageCaller.Utils
         /// <summary>
         /// 十进制文字转为大写十六进制，左补0到 width 位
         /// </summary>
-        public static string R(string number, int width)
+        public static string ToHex(string number, int width)
         {
             return Convert.ToInt32(number).ToString("X" + width);
         }
@@ -36,7 +36,7 @@ namespace SquarePageCaller.Utils
         /// </summary>
         public static string StrToHEX(string number)
         {
-            return R(number, 2);
+            return ToHex(number, 2);
         }
     }
 }

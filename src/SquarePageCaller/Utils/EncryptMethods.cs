@@ -22,7 +22,7 @@ namespace SquarePageCaller.Utils
             }
         }
 
-        public static string Dncrypt(string text)
+        public static string Decrypt(string text)
         {
             using (Aes aes = Aes.Create())
             using (ICryptoTransform decryptor = aes.CreateDecryptor(Key, IV))

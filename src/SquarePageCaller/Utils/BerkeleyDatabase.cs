@@ -10,7 +10,7 @@ namespace SquarePageCaller.Utils
     /// <summary>
     /// 记录保存在程序目录下的一个文件中，每种 DBType 一条
     /// </summary>
-    public static class BerkeleyDatebase
+    public static class BerkeleyDatabase
     {
         private static readonly string DBPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "BerkeleyDB.json");
 
