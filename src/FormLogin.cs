@@ -1,12 +1,9 @@
-using Newtonsoft.Json.Linq;
-using Serilog;
 using SquarePageCaller.Model;
 using SquarePageCaller.PageControls;
 using SquarePageCaller.Utils;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
-using System.Drawing.Drawing2D;
 namespace SquarePageCaller
 {
     public partial class FormLogin : UIForm
@@ -47,8 +44,7 @@ namespace SquarePageCaller
             PortList = SerialOperation.SerialCheck();
             for (int i = 0; i < PortList.Count; i++)
             {
-                string content = PortList[i];
-                UICB_Port.Items.Add(content);
+                UICB_Port.Items.Add(PortList[i]);
             }
             UICB_Port.SelectedIndex = UICB_Port.Items.Count - 1;
         }

@@ -1,5 +1,3 @@
-using Newtonsoft.Json;
-using Serilog.Core;
 using SquarePageCaller.Model;
 using SquarePageCaller.Pages;
 using SquarePageCaller.Utils;
@@ -8,9 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using SystemLog = SquarePageCaller.Utils.SystemLog;
 
 namespace SquarePageCaller
 {
@@ -50,8 +46,7 @@ namespace SquarePageCaller
 
         private void InitForm()
         {
-            long id = 2000;
-            Aside.CreateNode("基本设置", 61912, 24, (int)id);
+            Aside.CreateNode("基本设置", 61912, 24, 2000);
             this.MainTabControl.AddPages(new UIPage[] {
             new Pages.PageCount()
             });

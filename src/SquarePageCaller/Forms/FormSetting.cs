@@ -4,7 +4,6 @@ using SquarePageCaller.Pages;
 using SquarePageCaller.Utils;
 using Sunny.UI;
 using System;
-using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -57,7 +56,7 @@ namespace SquarePageCaller
                 ServiceCountdown = UITB_ServiceCountdown.IntValue,
                 TimingTime = UITB_TimingTime.IntValue,
                 Step = UITB_Step.IntValue,
-                TimingMode = Convert.ToInt32(UICB_TimingMode.SelectedIndex),
+                TimingMode = UICB_TimingMode.SelectedIndex,
             };
             BasicSetting = set;
             return set;
