@@ -15,6 +15,7 @@ namespace SquarePageCaller
     /// </summary>
     public class FormMain : UIHeaderAsideMainFrame
     {
+        private const int WM_DEVICECHANGE = 0x0219;
         private const int DBT_DEVNODES_CHANGED = 0x0007;
 
         public static FormMain FormMainAPP;
@@ -90,7 +91,7 @@ namespace SquarePageCaller
         {
             try
             {
-                if (m.WParam.ToInt32() == DBT_DEVNODES_CHANGED)
+                if (m.Msg == WM_DEVICECHANGE && m.WParam.ToInt32() == DBT_DEVNODES_CHANGED)
                 {
                     StateChanged();
                 }
@@ -217,7 +218,7 @@ namespace SquarePageCaller
         private void InitLanguage()
         {
             Aside.Nodes[0].Text = "基本设置";
-            UISL_Status.Text = LanModel.FormMain_OnStatus;
+            UISL_Status.Text = offlineSeconds >= 5 ? LanModel.FormMain_OffStatus : LanModel.FormMain_OnStatus;
             int index = this.MainTabControl.SelectedIndex;
             this.MainTabControl.SelectedIndex = -1;
             this.MainTabControl.SelectedIndex = index;

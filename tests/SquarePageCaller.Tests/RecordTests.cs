@@ -1,4 +1,6 @@
+using SquarePageCaller.Model;
 using SquarePageCaller.Pages;
+using SquarePageCaller.Utils;
 using Sunny.UI;
 using Xunit;
 
@@ -56,9 +58,13 @@ namespace SquarePageCaller.Tests
         {
             Ui.Run(() =>
             {
-                Ui.StartMain();
+                var launcher = SerialTests.StartLauncher();
+                SerialTests.StartMainOnPort();
+                BerkeleyDatabase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.ID, Content = "1" });
                 Ui.Get<UITextBox>(PageCount.GetObj(), "UITB_ID").Text = "42";
                 Ui.Click(PageCount.GetObj(), "UISB_Apply_Click");
+                new SerialOperation().SerialClose();
+                SerialTests.Stop(launcher);
                 Ui.StartMain();
                 Assert.Equal("42", Ui.Get<UITextBox>(PageCount.GetObj(), "UITB_ID").Text);
             });

@@ -13,7 +13,7 @@ namespace SquarePageCaller.Tests
     {
         const string Port = "/dev/ttyUSB9";
 
-        static Process StartLauncher()
+        internal static Process StartLauncher()
         {
             var launcher = Process.Start(new ProcessStartInfo("python3", $"-u {Ui.Root}/stubs/launcher/launcher.py {Port}") { RedirectStandardOutput = true, UseShellExecute = false });
             launcher.StandardOutput.ReadLine();
@@ -21,7 +21,7 @@ namespace SquarePageCaller.Tests
         }
 
         /// <summary>Stops the launcher stand-in and gives the frames it printed.</summary>
-        static string[] Stop(Process launcher)
+        internal static string[] Stop(Process launcher)
         {
             Process.Start("kill", launcher.Id.ToString()).WaitForExit();
             string output = launcher.StandardOutput.ReadToEnd();
@@ -29,7 +29,7 @@ namespace SquarePageCaller.Tests
             return output.Split('\n').Where(line => line.StartsWith("frame")).ToArray();
         }
 
-        static FormMain StartMainOnPort()
+        internal static FormMain StartMainOnPort()
         {
             BerkeleyDatabase.InitBerkeleyDB();
             BerkeleyDatabase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.LauncherSetting_Data, Content = JsonConvert.SerializeObject(new SettingModel()) });

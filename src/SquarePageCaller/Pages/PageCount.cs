@@ -280,12 +280,13 @@ namespace SquarePageCaller.Pages
             {
                 var headPart = "05" + ConvertMethods.ToHex(FormSetting.BasicSetting.LauncherID, 4) + ConvertMethods.ToHex(number.ToString(), 4) + "0A";
                 if (FormMain.GetObj().serial.DataSend(("FE9A" + headPart.ToUpper() + ConvertMethods.StrToHEX(ConvertMethods.CheckDigit(headPart.ToUpper())) + "69").ToUpper()))
+                {
                     this.ShowSuccessTip(LanModel.MessageBox_Sentence13, 1000, false);
+                    await BerkeleyDatabase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.ID, Content = UITB_ID.Text });
+                }
                 else
                     this.ShowErrorTip(LanModel.MessageBox_Sentence14, 1000, false);
             }
-
-            await BerkeleyDatabase.WriteOneToBerkeleyDB(new BerkeleyModel { DbType = DBType.ID, Content = UITB_ID.Text });
         }
 
         #endregion
